@@ -1,0 +1,19 @@
+using UnityEngine;
+
+namespace Renrebex.Sdk {
+	public class AndroidPluginManager {
+		private static readonly AndroidPluginManager instance = new AndroidPluginManager();
+
+		public static AndroidPluginManager Instance {
+			get { return instance; }
+		}
+
+		/// <summary>
+		/// Calls the Java method with the arguments on the running Unity activity.
+		/// </summary>
+		public void ActivityCall(string methodName, params object[] args) {
+			AndroidJavaClass player = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+			player.GetStatic<AndroidJavaObject>("currentActivity").Call(methodName, args);
+		}
+	}
+}
