@@ -16,7 +16,7 @@ namespace Renrebex.Tests {
 
 		/// <summary>
 		/// Runs the splash screen on the platform and returns the plugin's class name followed by
-		/// what reached standard output.
+		/// what reached standard output, the managed and the native side's alike.
 		/// </summary>
 		private static string Run(RuntimePlatform platform) {
 			Application.platform = platform;
@@ -54,6 +54,12 @@ namespace Renrebex.Tests {
 		public void AndroidCallsReachTheActivity() {
 			Assert.Equal("AndroidSplashScreenPlugin\ncurrentActivity.setSplashViewTipText(Collect coins)\n"
 				+ "currentActivity.setSplashViewProgress(30)\ncurrentActivity.onGameLoaded()\n", Run(RuntimePlatform.Android));
+		}
+
+		[Fact]
+		public void IosCallsReachTheNativeSide() {
+			Assert.Equal("IosSplashScreenPlugin\n_SetSplashViewTipText(Collect coins)\n_SetSplashViewProgress(30)\n"
+				+ "_OnGameLoaded()\n", Run(RuntimePlatform.IPhonePlayer));
 		}
 	}
 }
