@@ -4,6 +4,9 @@ namespace Renrebex.Sdk {
 	public class AndroidPluginManager {
 		private static readonly AndroidPluginManager instance = new AndroidPluginManager();
 
+		private readonly AndroidJavaObject activity =
+			new AndroidJavaClass("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject>("currentActivity");
+
 		public static AndroidPluginManager Instance {
 			get { return instance; }
 		}
@@ -12,8 +15,7 @@ namespace Renrebex.Sdk {
 		/// Calls the Java method with the arguments on the running Unity activity.
 		/// </summary>
 		public void ActivityCall(string methodName, params object[] args) {
-			AndroidJavaClass player = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-			player.GetStatic<AndroidJavaObject>("currentActivity").Call(methodName, args);
+			activity.Call(methodName, args);
 		}
 	}
 }
